@@ -1,0 +1,56 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace vtk {
+public class vtkOrientationMarkerWidget : vtkInteractorObserver {
+
+
+
+  public unsafe string GetClassName() { IntPtr ip = new IntPtr(Module1.hb(Module1.eg(this.m_instance))); string s = Marshal.PtrToStringAnsi(ip); return s; }
+
+  public unsafe vtkOrientationMarkerWidget NewInstance() { IntPtr ip = new IntPtr(Module1.lh(Module1.eg(this.m_instance))); return new vtkOrientationMarkerWidget(ip, false); }
+
+  public new static unsafe vtkOrientationMarkerWidget SafeDownCast(vtkObject o) { IntPtr ip = new IntPtr(Module1.lg(Module1.dq(o.GetNativePointer()))); return new vtkOrientationMarkerWidget(ip, false); }
+
+
+  public unsafe void ExecuteCameraUpdateEvent(vtkObject o, uint @event, IntPtr calldata) { Module1.lj(Module1.eg(this.m_instance), Module1.dq(o.GetNativePointer()), @event, calldata.ToPointer()); }
+
+
+  public unsafe void SetInteractive(int state) { Module1.lk(Module1.eg(this.m_instance), state); }
+
+
+  public unsafe void SetOutlineColor(double r, double g, double b) { Module1.ll(Module1.eg(this.m_instance), r, g, b); }
+
+
+  public unsafe void SetViewport(double minX, double minY, double maxX, double maxY) { Module1.lm(Module1.eg(this.m_instance), minX, minY, maxX, maxY); }
+
+ public unsafe vtkOrientationMarkerWidget():base(false){
+    bool constructed = false;
+    try {
+      IntPtr ip = new IntPtr(Module1.li());
+      this.SetNativePointer(ip);
+      constructed = true;
+    }
+    finally {
+      if (!constructed) {
+        base.Dispose(true);
+      }
+    }
+  }
+public vtkOrientationMarkerWidget( [MarshalAs (UnmanagedType.U1)]  bool donothing) : base(donothing) {}
+public vtkOrientationMarkerWidget(IntPtr native,  [MarshalAs (UnmanagedType.U1)] bool bConst) : base(native, bConst) { }
+void Cleanup() { }
+  protected override void Dispose( [MarshalAs (UnmanagedType.U1)] bool A_0) {
+    if (A_0) {
+      try {
+      }
+      finally {
+        base.Dispose(true);
+      }
+      }
+    else {
+      base.Dispose(false);
+    }
+  }
+}
+}
