@@ -49,6 +49,7 @@ namespace vtkWidgetsDotNet.Tests {
             w.GetPolyData(pd);
             Assert.Equal(4, pd.GetNumberOfPoints());
             using var tprop = new vtkTextProperty();
+            Assert.NotEqual(IntPtr.Zero, tprop.GetNativePointer());
             w.SetTextProperty(tprop);
             Assert.Equal(tprop.GetNativePointer(), w.GetTextProperty().GetNativePointer());
             Assert.NotEqual(IntPtr.Zero, w.GetResliceOutput().GetNativePointer());
@@ -71,6 +72,7 @@ namespace vtkWidgetsDotNet.Tests {
             w.SetResliceInterpolate(1);
             w.SetWindowLevel(200, 100);
             using var picker = new vtkCellPicker();
+            Assert.NotEqual(IntPtr.Zero, picker.GetNativePointer());
             w.SetPicker(picker);
             w.SetInteraction(0);
             Assert.Equal(0, w.GetCursorDataStatus());
@@ -99,6 +101,7 @@ namespace vtkWidgetsDotNet.Tests {
 
             Assert.NotEqual(IntPtr.Zero, w.GetGlyphSource().GetNativePointer());
             using var prop = new vtkScalarBarActor();
+            Assert.NotEqual(IntPtr.Zero, prop.GetNativePointer());
             w.SetViewProp(prop);
             w.SetProp(prop);
             w.SetProjectionNormalToXAxes();

@@ -136,6 +136,7 @@ namespace vtkWidgetsDotNet.Tests {
             w.SetProjectionNormalToOblique();
             w.SetProjectionPosition(1);
             using var planeSource = new vtkPlaneSource();
+            Assert.NotEqual(IntPtr.Zero, planeSource.GetNativePointer());
             w.SetPlaneSource(planeSource);
         }
 
