@@ -30,137 +30,136 @@
 extern "C" {
 
 // Module1: the casts of a native pointer to the VTK type that its caller works on.
-vtk3DWidget* dl(vtkObjectBase* o) { return static_cast<vtk3DWidget*>(o); }
-vtkBoxWidget* dp(vtkObjectBase* o) { return static_cast<vtkBoxWidget*>(o); }
-vtkObject* dq(vtkObjectBase* o) { return static_cast<vtkObject*>(o); }
-vtkPlanes* dr(vtkObjectBase* o) { return static_cast<vtkPlanes*>(o); }
-vtkPolyData* dt(vtkObjectBase* o) { return static_cast<vtkPolyData*>(o); }
-vtkImagePlaneWidget* du(vtkObjectBase* o) { return static_cast<vtkImagePlaneWidget*>(o); }
-vtkCellPicker* dx(vtkObjectBase* o) { return static_cast<vtkCellPicker*>(o); }
-vtkTextProperty* dz(vtkObjectBase* o) { return static_cast<vtkTextProperty*>(o); }
-vtkImageTracerWidget* ea(vtkObjectBase* o) { return static_cast<vtkImageTracerWidget*>(o); }
-vtkProp* eb(vtkObjectBase* o) { return static_cast<vtkProp*>(o); }
-vtkPoints* ec(vtkObjectBase* o) { return static_cast<vtkPoints*>(o); }
-vtkImplicitPlaneWidget* ed(vtkObjectBase* o) { return static_cast<vtkImplicitPlaneWidget*>(o); }
-vtkPlane* ee(vtkObjectBase* o) { return static_cast<vtkPlane*>(o); }
-vtkLineWidget* ef(vtkObjectBase* o) { return static_cast<vtkLineWidget*>(o); }
-vtkOrientationMarkerWidget* eg(vtkObjectBase* o) { return static_cast<vtkOrientationMarkerWidget*>(o); }
-vtkPolyDataSourceWidget* ej(vtkObjectBase* o) { return static_cast<vtkPolyDataSourceWidget*>(o); }
+vtk3DWidget* vtk3DWidget_Cast(vtkObjectBase* o) { return static_cast<vtk3DWidget*>(o); }
+vtkBoxWidget* vtkBoxWidget_Cast(vtkObjectBase* o) { return static_cast<vtkBoxWidget*>(o); }
+vtkObject* vtkObject_Cast(vtkObjectBase* o) { return static_cast<vtkObject*>(o); }
+vtkPlanes* vtkPlanes_Cast(vtkObjectBase* o) { return static_cast<vtkPlanes*>(o); }
+vtkPolyData* vtkPolyData_Cast(vtkObjectBase* o) { return static_cast<vtkPolyData*>(o); }
+vtkImagePlaneWidget* vtkImagePlaneWidget_Cast(vtkObjectBase* o) { return static_cast<vtkImagePlaneWidget*>(o); }
+vtkCellPicker* vtkCellPicker_Cast(vtkObjectBase* o) { return static_cast<vtkCellPicker*>(o); }
+vtkTextProperty* vtkTextProperty_Cast(vtkObjectBase* o) { return static_cast<vtkTextProperty*>(o); }
+vtkImageTracerWidget* vtkImageTracerWidget_Cast(vtkObjectBase* o) { return static_cast<vtkImageTracerWidget*>(o); }
+vtkProp* vtkProp_Cast(vtkObjectBase* o) { return static_cast<vtkProp*>(o); }
+vtkPoints* vtkPoints_Cast(vtkObjectBase* o) { return static_cast<vtkPoints*>(o); }
+vtkImplicitPlaneWidget* vtkImplicitPlaneWidget_Cast(vtkObjectBase* o) { return static_cast<vtkImplicitPlaneWidget*>(o); }
+vtkPlane* vtkPlane_Cast(vtkObjectBase* o) { return static_cast<vtkPlane*>(o); }
+vtkLineWidget* vtkLineWidget_Cast(vtkObjectBase* o) { return static_cast<vtkLineWidget*>(o); }
+vtkOrientationMarkerWidget* vtkOrientationMarkerWidget_Cast(vtkObjectBase* o) { return static_cast<vtkOrientationMarkerWidget*>(o); }
+vtkPolyDataSourceWidget* vtkPolyDataSourceWidget_Cast(vtkObjectBase* o) { return static_cast<vtkPolyDataSourceWidget*>(o); }
 
-// Module1: vtk3DWidget and vtkPolyDataSourceWidget (abstract in VTK: gz has nothing to make).
-const char* hb(vtkObjectBase* o) { return o->GetClassName(); }
-vtk3DWidget* gs(vtk3DWidget* w) { return w->NewInstance(); }
-vtk3DWidget* gz() { return nullptr; }
-vtkPolyDataSourceWidget* nl(vtkPolyDataSourceWidget* w) { return w->NewInstance(); }
+// Module1: vtk3DWidget and vtkPolyDataSourceWidget (abstract in VTK: there is nothing to make).
+const char* vtkObjectBase_GetClassName(vtkObjectBase* o) { return o->GetClassName(); }
+vtk3DWidget* vtk3DWidget_NewInstance(vtk3DWidget* w) { return w->NewInstance(); }
+vtk3DWidget* new_vtk3DWidget() { return nullptr; }
+vtkPolyDataSourceWidget* vtkPolyDataSourceWidget_NewInstance(vtkPolyDataSourceWidget* w) { return w->NewInstance(); }
 
 // Module1: vtkBoxWidget.
-vtkBoxWidget* he(vtkBoxWidget* w) { return w->NewInstance(); }
-vtkBoxWidget* hd(vtkObject* o) { return vtkBoxWidget::SafeDownCast(o); }
-void hn(vtkBoxWidget* w, vtkPlanes* planes) { w->GetPlanes(planes); }
-void ho(vtkBoxWidget* w, vtkPolyData* pd) { w->GetPolyData(pd); }
-void hp(vtkBoxWidget* w) { w->HandlesOn(); }
-void hq(vtkBoxWidget* w) { w->HandlesOff(); }
-void hr(vtkBoxWidget* w, int arg0) { w->SetOutlineFaceWires(arg0); }
-void hf(vtkBoxWidget* w) { w->OutlineFaceWiresOn(); }
-void hg(vtkBoxWidget* w) { w->OutlineFaceWiresOff(); }
-void hs(vtkBoxWidget* w, int arg0) { w->SetOutlineCursorWires(arg0); }
-void hh(vtkBoxWidget* w) { w->OutlineCursorWiresOn(); }
-void hi(vtkBoxWidget* w) { w->OutlineCursorWiresOff(); }
-vtkBoxWidget* hm() { return vtkBoxWidget::New(); }
+vtkBoxWidget* vtkBoxWidget_NewInstance(vtkBoxWidget* w) { return w->NewInstance(); }
+vtkBoxWidget* vtkBoxWidget_SafeDownCast(vtkObject* o) { return vtkBoxWidget::SafeDownCast(o); }
+void vtkBoxWidget_GetPlanes(vtkBoxWidget* w, vtkPlanes* planes) { w->GetPlanes(planes); }
+void vtkBoxWidget_GetPolyData(vtkBoxWidget* w, vtkPolyData* pd) { w->GetPolyData(pd); }
+void vtkBoxWidget_HandlesOn(vtkBoxWidget* w) { w->HandlesOn(); }
+void vtkBoxWidget_HandlesOff(vtkBoxWidget* w) { w->HandlesOff(); }
+void vtkBoxWidget_SetOutlineFaceWires(vtkBoxWidget* w, int arg0) { w->SetOutlineFaceWires(arg0); }
+void vtkBoxWidget_OutlineFaceWiresOn(vtkBoxWidget* w) { w->OutlineFaceWiresOn(); }
+void vtkBoxWidget_OutlineFaceWiresOff(vtkBoxWidget* w) { w->OutlineFaceWiresOff(); }
+void vtkBoxWidget_SetOutlineCursorWires(vtkBoxWidget* w, int arg0) { w->SetOutlineCursorWires(arg0); }
+void vtkBoxWidget_OutlineCursorWiresOn(vtkBoxWidget* w) { w->OutlineCursorWiresOn(); }
+void vtkBoxWidget_OutlineCursorWiresOff(vtkBoxWidget* w) { w->OutlineCursorWiresOff(); }
+vtkBoxWidget* new_vtkBoxWidget() { return vtkBoxWidget::New(); }
 
 // Module1: vtkImagePlaneWidget.
-vtkImagePlaneWidget* hu(vtkImagePlaneWidget* w) { return w->NewInstance(); }
-vtkImagePlaneWidget* ht(vtkObject* o) { return vtkImagePlaneWidget::SafeDownCast(o); }
-void ii(vtkImagePlaneWidget* w, double x, double y, double z) { w->SetOrigin(x, y, z); }
-double* ij(vtkImagePlaneWidget* w) { return w->GetOrigin(); }
-void ik(vtkImagePlaneWidget* w, double x, double y, double z) { w->SetPoint1(x, y, z); }
-double* il(vtkImagePlaneWidget* w) { return w->GetPoint1(); }
-void im(vtkImagePlaneWidget* w, double x, double y, double z) { w->SetPoint2(x, y, z); }
-double* io(vtkImagePlaneWidget* w) { return w->GetPoint2(); }
-double* ip(vtkImagePlaneWidget* w) { return w->GetCenter(); }
-double* iq(vtkImagePlaneWidget* w) { return w->GetNormal(); }
-int iu(vtkImagePlaneWidget* w) { return w->GetSliceIndex(); }
-void iv(vtkImagePlaneWidget* w, int index) { w->SetSliceIndex(index); }
-double iw(vtkImagePlaneWidget* w) { return w->GetSlicePosition(); }
-void ix(vtkImagePlaneWidget* w, double position) { w->SetSlicePosition(position); }
-void iy(vtkImagePlaneWidget* w, int arg0) { w->SetResliceInterpolate(arg0); }
-void hv(vtkImagePlaneWidget* w) { w->SetResliceInterpolateToNearestNeighbour(); }
-void hw(vtkImagePlaneWidget* w) { w->SetResliceInterpolateToLinear(); }
-void hx(vtkImagePlaneWidget* w) { w->SetResliceInterpolateToCubic(); }
-vtkImageData* iz(vtkImagePlaneWidget* w) { return w->GetResliceOutput(); }
-void ja(vtkImagePlaneWidget* w, vtkPolyData* pd) { w->GetPolyData(pd); }
-vtkTexture* jb(vtkImagePlaneWidget* w) { return w->GetTexture(); }
-void jc(vtkImagePlaneWidget* w, int arg0) { w->SetPlaneOrientation(arg0); }
-void hy(vtkImagePlaneWidget* w) { w->SetPlaneOrientationToXAxes(); }
-void hz(vtkImagePlaneWidget* w) { w->SetPlaneOrientationToYAxes(); }
-void ia(vtkImagePlaneWidget* w) { w->SetPlaneOrientationToZAxes(); }
-void jd(vtkImagePlaneWidget* w, vtkCellPicker* picker) { w->SetPicker(picker); }
-void je(vtkImagePlaneWidget* w, vtkTextProperty* tprop) { w->SetTextProperty(tprop); }
-vtkTextProperty* jf(vtkImagePlaneWidget* w) { return w->GetTextProperty(); }
-void jg(vtkImagePlaneWidget* w, double window, double level) { w->SetWindowLevel(window, level); }
-int jj(vtkImagePlaneWidget* w) { return w->GetCursorDataStatus(); }
-void jk(vtkImagePlaneWidget* w, int interact) { w->SetInteraction(interact); }
-vtkImagePlaneWidget* ih() { return vtkImagePlaneWidget::New(); }
+vtkImagePlaneWidget* vtkImagePlaneWidget_NewInstance(vtkImagePlaneWidget* w) { return w->NewInstance(); }
+vtkImagePlaneWidget* vtkImagePlaneWidget_SafeDownCast(vtkObject* o) { return vtkImagePlaneWidget::SafeDownCast(o); }
+void vtkImagePlaneWidget_SetOrigin(vtkImagePlaneWidget* w, double x, double y, double z) { w->SetOrigin(x, y, z); }
+double* vtkImagePlaneWidget_GetOrigin(vtkImagePlaneWidget* w) { return w->GetOrigin(); }
+void vtkImagePlaneWidget_SetPoint1(vtkImagePlaneWidget* w, double x, double y, double z) { w->SetPoint1(x, y, z); }
+double* vtkImagePlaneWidget_GetPoint1(vtkImagePlaneWidget* w) { return w->GetPoint1(); }
+void vtkImagePlaneWidget_SetPoint2(vtkImagePlaneWidget* w, double x, double y, double z) { w->SetPoint2(x, y, z); }
+double* vtkImagePlaneWidget_GetPoint2(vtkImagePlaneWidget* w) { return w->GetPoint2(); }
+double* vtkImagePlaneWidget_GetCenter(vtkImagePlaneWidget* w) { return w->GetCenter(); }
+double* vtkImagePlaneWidget_GetNormal(vtkImagePlaneWidget* w) { return w->GetNormal(); }
+int vtkImagePlaneWidget_GetSliceIndex(vtkImagePlaneWidget* w) { return w->GetSliceIndex(); }
+void vtkImagePlaneWidget_SetSliceIndex(vtkImagePlaneWidget* w, int index) { w->SetSliceIndex(index); }
+double vtkImagePlaneWidget_GetSlicePosition(vtkImagePlaneWidget* w) { return w->GetSlicePosition(); }
+void vtkImagePlaneWidget_SetSlicePosition(vtkImagePlaneWidget* w, double position) { w->SetSlicePosition(position); }
+void vtkImagePlaneWidget_SetResliceInterpolate(vtkImagePlaneWidget* w, int arg0) { w->SetResliceInterpolate(arg0); }
+void vtkImagePlaneWidget_SetResliceInterpolateToNearestNeighbour(vtkImagePlaneWidget* w) { w->SetResliceInterpolateToNearestNeighbour(); }
+void vtkImagePlaneWidget_SetResliceInterpolateToLinear(vtkImagePlaneWidget* w) { w->SetResliceInterpolateToLinear(); }
+void vtkImagePlaneWidget_SetResliceInterpolateToCubic(vtkImagePlaneWidget* w) { w->SetResliceInterpolateToCubic(); }
+vtkImageData* vtkImagePlaneWidget_GetResliceOutput(vtkImagePlaneWidget* w) { return w->GetResliceOutput(); }
+void vtkImagePlaneWidget_GetPolyData(vtkImagePlaneWidget* w, vtkPolyData* pd) { w->GetPolyData(pd); }
+vtkTexture* vtkImagePlaneWidget_GetTexture(vtkImagePlaneWidget* w) { return w->GetTexture(); }
+void vtkImagePlaneWidget_SetPlaneOrientation(vtkImagePlaneWidget* w, int arg0) { w->SetPlaneOrientation(arg0); }
+void vtkImagePlaneWidget_SetPlaneOrientationToXAxes(vtkImagePlaneWidget* w) { w->SetPlaneOrientationToXAxes(); }
+void vtkImagePlaneWidget_SetPlaneOrientationToYAxes(vtkImagePlaneWidget* w) { w->SetPlaneOrientationToYAxes(); }
+void vtkImagePlaneWidget_SetPlaneOrientationToZAxes(vtkImagePlaneWidget* w) { w->SetPlaneOrientationToZAxes(); }
+void vtkImagePlaneWidget_SetPicker(vtkImagePlaneWidget* w, vtkCellPicker* picker) { w->SetPicker(picker); }
+void vtkImagePlaneWidget_SetTextProperty(vtkImagePlaneWidget* w, vtkTextProperty* tprop) { w->SetTextProperty(tprop); }
+vtkTextProperty* vtkImagePlaneWidget_GetTextProperty(vtkImagePlaneWidget* w) { return w->GetTextProperty(); }
+void vtkImagePlaneWidget_SetWindowLevel(vtkImagePlaneWidget* w, double window, double level) { w->SetWindowLevel(window, level); }
+int vtkImagePlaneWidget_GetCursorDataStatus(vtkImagePlaneWidget* w) { return w->GetCursorDataStatus(); }
+void vtkImagePlaneWidget_SetInteraction(vtkImagePlaneWidget* w, int interact) { w->SetInteraction(interact); }
+vtkImagePlaneWidget* new_vtkImagePlaneWidget() { return vtkImagePlaneWidget::New(); }
 
-// Module1: vtkImageTracerWidget (kd is the old SetProp, which VTK 9.1 names SetViewProp;
-// jn is exported as Module1_jn, since the C library has a jn of its own).
-vtkImageTracerWidget* jm(vtkImageTracerWidget* w) { return w->NewInstance(); }
-vtkImageTracerWidget* jl(vtkObject* o) { return vtkImageTracerWidget::SafeDownCast(o); }
-void ju(vtkImageTracerWidget* w, vtkProp* prop) { w->SetViewProp(prop); }
-void Module1_jn(vtkImageTracerWidget* w) { w->SetProjectionNormalToXAxes(); }
-void jo(vtkImageTracerWidget* w) { w->SetProjectionNormalToYAxes(); }
-void jp(vtkImageTracerWidget* w) { w->SetProjectionNormalToZAxes(); }
-void jv(vtkImageTracerWidget* w, double position) { w->SetProjectionPosition(position); }
-void jw(vtkImageTracerWidget* w, int snap) { w->SetSnapToImage(snap); }
-void jx(vtkImageTracerWidget* w, vtkPolyData* pd) { w->GetPath(pd); }
-vtkGlyphSource2D* jq(vtkImageTracerWidget* w) { return w->GetGlyphSource(); }
-void jy(vtkImageTracerWidget* w, int handle, double x, double y, double z) { w->SetHandlePosition(handle, x, y, z); }
-double* jz(vtkImageTracerWidget* w, int handle) { return w->GetHandlePosition(handle); }
-void ka(vtkImageTracerWidget* w, int interact) { w->SetInteraction(interact); }
-void kb(vtkImageTracerWidget* w, vtkPoints* points) { w->InitializeHandles(points); }
-int kc(vtkImageTracerWidget* w) { return w->IsClosed(); }
-void kd(vtkImageTracerWidget* w, vtkProp* prop) { w->SetViewProp(prop); }
-vtkImageTracerWidget* jt() { return vtkImageTracerWidget::New(); }
+// Module1: vtkImageTracerWidget (SetProp is the old name of what VTK 9.1 names SetViewProp).
+vtkImageTracerWidget* vtkImageTracerWidget_NewInstance(vtkImageTracerWidget* w) { return w->NewInstance(); }
+vtkImageTracerWidget* vtkImageTracerWidget_SafeDownCast(vtkObject* o) { return vtkImageTracerWidget::SafeDownCast(o); }
+void vtkImageTracerWidget_SetViewProp(vtkImageTracerWidget* w, vtkProp* prop) { w->SetViewProp(prop); }
+void vtkImageTracerWidget_SetProjectionNormalToXAxes(vtkImageTracerWidget* w) { w->SetProjectionNormalToXAxes(); }
+void vtkImageTracerWidget_SetProjectionNormalToYAxes(vtkImageTracerWidget* w) { w->SetProjectionNormalToYAxes(); }
+void vtkImageTracerWidget_SetProjectionNormalToZAxes(vtkImageTracerWidget* w) { w->SetProjectionNormalToZAxes(); }
+void vtkImageTracerWidget_SetProjectionPosition(vtkImageTracerWidget* w, double position) { w->SetProjectionPosition(position); }
+void vtkImageTracerWidget_SetSnapToImage(vtkImageTracerWidget* w, int snap) { w->SetSnapToImage(snap); }
+void vtkImageTracerWidget_GetPath(vtkImageTracerWidget* w, vtkPolyData* pd) { w->GetPath(pd); }
+vtkGlyphSource2D* vtkImageTracerWidget_GetGlyphSource(vtkImageTracerWidget* w) { return w->GetGlyphSource(); }
+void vtkImageTracerWidget_SetHandlePosition(vtkImageTracerWidget* w, int handle, double x, double y, double z) { w->SetHandlePosition(handle, x, y, z); }
+double* vtkImageTracerWidget_GetHandlePosition(vtkImageTracerWidget* w, int handle) { return w->GetHandlePosition(handle); }
+void vtkImageTracerWidget_SetInteraction(vtkImageTracerWidget* w, int interact) { w->SetInteraction(interact); }
+void vtkImageTracerWidget_InitializeHandles(vtkImageTracerWidget* w, vtkPoints* points) { w->InitializeHandles(points); }
+int vtkImageTracerWidget_IsClosed(vtkImageTracerWidget* w) { return w->IsClosed(); }
+void vtkImageTracerWidget_SetProp(vtkImageTracerWidget* w, vtkProp* prop) { w->SetViewProp(prop); }
+vtkImageTracerWidget* new_vtkImageTracerWidget() { return vtkImageTracerWidget::New(); }
 
 // Module1: vtkImplicitPlaneWidget.
-vtkImplicitPlaneWidget* kf(vtkImplicitPlaneWidget* w) { return w->NewInstance(); }
-vtkImplicitPlaneWidget* ke(vtkObject* o) { return vtkImplicitPlaneWidget::SafeDownCast(o); }
-void ki(vtkImplicitPlaneWidget* w, double x, double y, double z) { w->SetOrigin(x, y, z); }
-double* kj(vtkImplicitPlaneWidget* w) { return w->GetOrigin(); }
-void kk(vtkImplicitPlaneWidget* w, double x, double y, double z) { w->SetNormal(x, y, z); }
-double* kl(vtkImplicitPlaneWidget* w) { return w->GetNormal(); }
-void km(vtkImplicitPlaneWidget* w, int arg0) { w->SetNormalToXAxis(arg0); }
-void kn(vtkImplicitPlaneWidget* w, int arg0) { w->SetNormalToYAxis(arg0); }
-void ko(vtkImplicitPlaneWidget* w, int arg0) { w->SetNormalToZAxis(arg0); }
-void kp(vtkImplicitPlaneWidget* w, int plane) { w->SetDrawPlane(plane); }
-void kq(vtkImplicitPlaneWidget* w, vtkPolyData* pd) { w->GetPolyData(pd); }
-void kr(vtkImplicitPlaneWidget* w, vtkPlane* plane) { w->GetPlane(plane); }
-vtkImplicitPlaneWidget* kh() { return vtkImplicitPlaneWidget::New(); }
+vtkImplicitPlaneWidget* vtkImplicitPlaneWidget_NewInstance(vtkImplicitPlaneWidget* w) { return w->NewInstance(); }
+vtkImplicitPlaneWidget* vtkImplicitPlaneWidget_SafeDownCast(vtkObject* o) { return vtkImplicitPlaneWidget::SafeDownCast(o); }
+void vtkImplicitPlaneWidget_SetOrigin(vtkImplicitPlaneWidget* w, double x, double y, double z) { w->SetOrigin(x, y, z); }
+double* vtkImplicitPlaneWidget_GetOrigin(vtkImplicitPlaneWidget* w) { return w->GetOrigin(); }
+void vtkImplicitPlaneWidget_SetNormal(vtkImplicitPlaneWidget* w, double x, double y, double z) { w->SetNormal(x, y, z); }
+double* vtkImplicitPlaneWidget_GetNormal(vtkImplicitPlaneWidget* w) { return w->GetNormal(); }
+void vtkImplicitPlaneWidget_SetNormalToXAxis(vtkImplicitPlaneWidget* w, int arg0) { w->SetNormalToXAxis(arg0); }
+void vtkImplicitPlaneWidget_SetNormalToYAxis(vtkImplicitPlaneWidget* w, int arg0) { w->SetNormalToYAxis(arg0); }
+void vtkImplicitPlaneWidget_SetNormalToZAxis(vtkImplicitPlaneWidget* w, int arg0) { w->SetNormalToZAxis(arg0); }
+void vtkImplicitPlaneWidget_SetDrawPlane(vtkImplicitPlaneWidget* w, int plane) { w->SetDrawPlane(plane); }
+void vtkImplicitPlaneWidget_GetPolyData(vtkImplicitPlaneWidget* w, vtkPolyData* pd) { w->GetPolyData(pd); }
+void vtkImplicitPlaneWidget_GetPlane(vtkImplicitPlaneWidget* w, vtkPlane* plane) { w->GetPlane(plane); }
+vtkImplicitPlaneWidget* new_vtkImplicitPlaneWidget() { return vtkImplicitPlaneWidget::New(); }
 
 // Module1: vtkLineWidget.
-vtkLineWidget* kt(vtkLineWidget* w) { return w->NewInstance(); }
-vtkLineWidget* ks(vtkObject* o) { return vtkLineWidget::SafeDownCast(o); }
-void ku(vtkLineWidget* w, int r) { w->SetResolution(r); }
-int kv(vtkLineWidget* w) { return w->GetResolution(); }
-void kw(vtkLineWidget* w, double x, double y, double z) { w->SetPoint1(x, y, z); }
-double* kx(vtkLineWidget* w) { return w->GetPoint1(); }
-void ky(vtkLineWidget* w, double x, double y, double z) { w->SetPoint2(x, y, z); }
-double* kz(vtkLineWidget* w) { return w->GetPoint2(); }
-void la(vtkLineWidget* w) { w->SetAlignToXAxis(); }
-void lb(vtkLineWidget* w) { w->SetAlignToYAxis(); }
-void lc(vtkLineWidget* w) { w->SetAlignToZAxis(); }
-void ld(vtkLineWidget* w) { w->SetAlignToNone(); }
-void lf(vtkLineWidget* w, vtkPolyData* pd) { w->GetPolyData(pd); }
-vtkLineWidget* le() { return vtkLineWidget::New(); }
+vtkLineWidget* vtkLineWidget_NewInstance(vtkLineWidget* w) { return w->NewInstance(); }
+vtkLineWidget* vtkLineWidget_SafeDownCast(vtkObject* o) { return vtkLineWidget::SafeDownCast(o); }
+void vtkLineWidget_SetResolution(vtkLineWidget* w, int r) { w->SetResolution(r); }
+int vtkLineWidget_GetResolution(vtkLineWidget* w) { return w->GetResolution(); }
+void vtkLineWidget_SetPoint1(vtkLineWidget* w, double x, double y, double z) { w->SetPoint1(x, y, z); }
+double* vtkLineWidget_GetPoint1(vtkLineWidget* w) { return w->GetPoint1(); }
+void vtkLineWidget_SetPoint2(vtkLineWidget* w, double x, double y, double z) { w->SetPoint2(x, y, z); }
+double* vtkLineWidget_GetPoint2(vtkLineWidget* w) { return w->GetPoint2(); }
+void vtkLineWidget_SetAlignToXAxis(vtkLineWidget* w) { w->SetAlignToXAxis(); }
+void vtkLineWidget_SetAlignToYAxis(vtkLineWidget* w) { w->SetAlignToYAxis(); }
+void vtkLineWidget_SetAlignToZAxis(vtkLineWidget* w) { w->SetAlignToZAxis(); }
+void vtkLineWidget_SetAlignToNone(vtkLineWidget* w) { w->SetAlignToNone(); }
+void vtkLineWidget_GetPolyData(vtkLineWidget* w, vtkPolyData* pd) { w->GetPolyData(pd); }
+vtkLineWidget* new_vtkLineWidget() { return vtkLineWidget::New(); }
 
 // Module1: vtkOrientationMarkerWidget.
-vtkOrientationMarkerWidget* lh(vtkOrientationMarkerWidget* w) { return w->NewInstance(); }
-vtkOrientationMarkerWidget* lg(vtkObject* o) { return vtkOrientationMarkerWidget::SafeDownCast(o); }
-void lj(vtkOrientationMarkerWidget* w, vtkObject* o, unsigned int event, void* calldata) { w->ExecuteCameraUpdateEvent(o, event, calldata); }
-void lk(vtkOrientationMarkerWidget* w, int state) { w->SetInteractive(state); }
-void ll(vtkOrientationMarkerWidget* w, double r, double g, double b) { w->SetOutlineColor(r, g, b); }
-void lm(vtkOrientationMarkerWidget* w, double minX, double minY, double maxX, double maxY) { w->SetViewport(minX, minY, maxX, maxY); }
-vtkOrientationMarkerWidget* li() { return vtkOrientationMarkerWidget::New(); }
+vtkOrientationMarkerWidget* vtkOrientationMarkerWidget_NewInstance(vtkOrientationMarkerWidget* w) { return w->NewInstance(); }
+vtkOrientationMarkerWidget* vtkOrientationMarkerWidget_SafeDownCast(vtkObject* o) { return vtkOrientationMarkerWidget::SafeDownCast(o); }
+void vtkOrientationMarkerWidget_ExecuteCameraUpdateEvent(vtkOrientationMarkerWidget* w, vtkObject* o, unsigned int event, void* calldata) { w->ExecuteCameraUpdateEvent(o, event, calldata); }
+void vtkOrientationMarkerWidget_SetInteractive(vtkOrientationMarkerWidget* w, int state) { w->SetInteractive(state); }
+void vtkOrientationMarkerWidget_SetOutlineColor(vtkOrientationMarkerWidget* w, double r, double g, double b) { w->SetOutlineColor(r, g, b); }
+void vtkOrientationMarkerWidget_SetViewport(vtkOrientationMarkerWidget* w, double minX, double minY, double maxX, double maxY) { w->SetViewport(minX, minY, maxX, maxY); }
+vtkOrientationMarkerWidget* new_vtkOrientationMarkerWidget() { return vtkOrientationMarkerWidget::New(); }
 
 // VtkLibrary: vtkPlaneWidget.
 void vtkPlaneWidget_GetClassName_10(vtkPlaneWidget* w, const char** result) { *result = w->GetClassName(); }

@@ -6,13 +6,13 @@ public class vtk3DWidget : vtkInteractorObserver {
 
 
 
-  public unsafe string GetClassName() { IntPtr ip = new IntPtr(Module1.hb(Module1.dl(this.m_instance))); string s = Marshal.PtrToStringAnsi(ip); return s; }
+  public unsafe string GetClassName() { IntPtr ip = new IntPtr(Module1.vtkObjectBase_GetClassName(Module1.vtk3DWidget_Cast(this.m_instance))); string s = Marshal.PtrToStringAnsi(ip); return s; }
 
-  public unsafe vtk3DWidget NewInstance() { IntPtr ip = new IntPtr(Module1.gs(Module1.dl(this.m_instance))); return new vtk3DWidget(ip, false); }
+  public unsafe vtk3DWidget NewInstance() { IntPtr ip = new IntPtr(Module1.vtk3DWidget_NewInstance(Module1.vtk3DWidget_Cast(this.m_instance))); return new vtk3DWidget(ip, false); }
  public unsafe vtk3DWidget():base(false){
     bool constructed = false;
     try {
-      IntPtr ip = new IntPtr(Module1.gz());
+      IntPtr ip = new IntPtr(Module1.new_vtk3DWidget());
       this.SetNativePointer(ip);
       constructed = true;
     }

@@ -6,43 +6,43 @@ public class vtkBoxWidget : vtk3DWidget {
 
 
 
-  public unsafe string GetClassName() { IntPtr ip = new IntPtr(Module1.hb(Module1.dp(this.m_instance))); string s = Marshal.PtrToStringAnsi(ip); return s; }
+  public unsafe string GetClassName() { IntPtr ip = new IntPtr(Module1.vtkObjectBase_GetClassName(Module1.vtkBoxWidget_Cast(this.m_instance))); string s = Marshal.PtrToStringAnsi(ip); return s; }
 
-  public unsafe vtkBoxWidget NewInstance() { IntPtr ip = new IntPtr(Module1.he(Module1.dp(this.m_instance))); return new vtkBoxWidget(ip, false); }
+  public unsafe vtkBoxWidget NewInstance() { IntPtr ip = new IntPtr(Module1.vtkBoxWidget_NewInstance(Module1.vtkBoxWidget_Cast(this.m_instance))); return new vtkBoxWidget(ip, false); }
 
-  public new static unsafe vtkBoxWidget SafeDownCast(vtkObject o) { IntPtr ip = new IntPtr(Module1.hd(Module1.dq(o.GetNativePointer()))); return new vtkBoxWidget(ip, false); }
+  public new static unsafe vtkBoxWidget SafeDownCast(vtkObject o) { IntPtr ip = new IntPtr(Module1.vtkBoxWidget_SafeDownCast(Module1.vtkObject_Cast(o.GetNativePointer()))); return new vtkBoxWidget(ip, false); }
 
-  public unsafe void GetPlanes(vtkPlanes planes) { Module1.hn(Module1.dp(this.m_instance), Module1.dr(planes.GetNativePointer())); }
-
-
-  public unsafe void GetPolyData(vtkPolyData pd) { Module1.ho(Module1.dp(this.m_instance), Module1.dt(pd.GetNativePointer())); }
+  public unsafe void GetPlanes(vtkPlanes planes) { Module1.vtkBoxWidget_GetPlanes(Module1.vtkBoxWidget_Cast(this.m_instance), Module1.vtkPlanes_Cast(planes.GetNativePointer())); }
 
 
-  public unsafe void HandlesOn() { Module1.hp(Module1.dp(this.m_instance)); }
+  public unsafe void GetPolyData(vtkPolyData pd) { Module1.vtkBoxWidget_GetPolyData(Module1.vtkBoxWidget_Cast(this.m_instance), Module1.vtkPolyData_Cast(pd.GetNativePointer())); }
 
 
-  public unsafe void HandlesOff() { Module1.hq(Module1.dp(this.m_instance)); }
+  public unsafe void HandlesOn() { Module1.vtkBoxWidget_HandlesOn(Module1.vtkBoxWidget_Cast(this.m_instance)); }
 
 
-  public unsafe void SetOutlineFaceWires(int arg0) { Module1.hr(Module1.dp(this.m_instance), arg0); }
-
-  public unsafe void OutlineFaceWiresOn() { Module1.hf(Module1.dp(this.m_instance)); }
+  public unsafe void HandlesOff() { Module1.vtkBoxWidget_HandlesOff(Module1.vtkBoxWidget_Cast(this.m_instance)); }
 
 
-  public unsafe void OutlineFaceWiresOff() { Module1.hg(Module1.dp(this.m_instance)); }
+  public unsafe void SetOutlineFaceWires(int arg0) { Module1.vtkBoxWidget_SetOutlineFaceWires(Module1.vtkBoxWidget_Cast(this.m_instance), arg0); }
+
+  public unsafe void OutlineFaceWiresOn() { Module1.vtkBoxWidget_OutlineFaceWiresOn(Module1.vtkBoxWidget_Cast(this.m_instance)); }
 
 
-  public unsafe void SetOutlineCursorWires(int arg0) { Module1.hs(Module1.dp(this.m_instance), arg0); }
-
-  public unsafe void OutlineCursorWiresOn() { Module1.hh(Module1.dp(this.m_instance)); }
+  public unsafe void OutlineFaceWiresOff() { Module1.vtkBoxWidget_OutlineFaceWiresOff(Module1.vtkBoxWidget_Cast(this.m_instance)); }
 
 
-  public unsafe void OutlineCursorWiresOff() { Module1.hi(Module1.dp(this.m_instance)); }
+  public unsafe void SetOutlineCursorWires(int arg0) { Module1.vtkBoxWidget_SetOutlineCursorWires(Module1.vtkBoxWidget_Cast(this.m_instance), arg0); }
+
+  public unsafe void OutlineCursorWiresOn() { Module1.vtkBoxWidget_OutlineCursorWiresOn(Module1.vtkBoxWidget_Cast(this.m_instance)); }
+
+
+  public unsafe void OutlineCursorWiresOff() { Module1.vtkBoxWidget_OutlineCursorWiresOff(Module1.vtkBoxWidget_Cast(this.m_instance)); }
 
  public unsafe vtkBoxWidget():base(false){
     bool constructed = false;
     try {
-      IntPtr ip = new IntPtr(Module1.hm());
+      IntPtr ip = new IntPtr(Module1.new_vtkBoxWidget());
       this.SetNativePointer(ip);
       constructed = true;
     }

@@ -6,28 +6,28 @@ public class vtkOrientationMarkerWidget : vtkInteractorObserver {
 
 
 
-  public unsafe string GetClassName() { IntPtr ip = new IntPtr(Module1.hb(Module1.eg(this.m_instance))); string s = Marshal.PtrToStringAnsi(ip); return s; }
+  public unsafe string GetClassName() { IntPtr ip = new IntPtr(Module1.vtkObjectBase_GetClassName(Module1.vtkOrientationMarkerWidget_Cast(this.m_instance))); string s = Marshal.PtrToStringAnsi(ip); return s; }
 
-  public unsafe vtkOrientationMarkerWidget NewInstance() { IntPtr ip = new IntPtr(Module1.lh(Module1.eg(this.m_instance))); return new vtkOrientationMarkerWidget(ip, false); }
+  public unsafe vtkOrientationMarkerWidget NewInstance() { IntPtr ip = new IntPtr(Module1.vtkOrientationMarkerWidget_NewInstance(Module1.vtkOrientationMarkerWidget_Cast(this.m_instance))); return new vtkOrientationMarkerWidget(ip, false); }
 
-  public new static unsafe vtkOrientationMarkerWidget SafeDownCast(vtkObject o) { IntPtr ip = new IntPtr(Module1.lg(Module1.dq(o.GetNativePointer()))); return new vtkOrientationMarkerWidget(ip, false); }
-
-
-  public unsafe void ExecuteCameraUpdateEvent(vtkObject o, uint @event, IntPtr calldata) { Module1.lj(Module1.eg(this.m_instance), Module1.dq(o.GetNativePointer()), @event, calldata.ToPointer()); }
+  public new static unsafe vtkOrientationMarkerWidget SafeDownCast(vtkObject o) { IntPtr ip = new IntPtr(Module1.vtkOrientationMarkerWidget_SafeDownCast(Module1.vtkObject_Cast(o.GetNativePointer()))); return new vtkOrientationMarkerWidget(ip, false); }
 
 
-  public unsafe void SetInteractive(int state) { Module1.lk(Module1.eg(this.m_instance), state); }
+  public unsafe void ExecuteCameraUpdateEvent(vtkObject o, uint @event, IntPtr calldata) { Module1.vtkOrientationMarkerWidget_ExecuteCameraUpdateEvent(Module1.vtkOrientationMarkerWidget_Cast(this.m_instance), Module1.vtkObject_Cast(o.GetNativePointer()), @event, calldata.ToPointer()); }
 
 
-  public unsafe void SetOutlineColor(double r, double g, double b) { Module1.ll(Module1.eg(this.m_instance), r, g, b); }
+  public unsafe void SetInteractive(int state) { Module1.vtkOrientationMarkerWidget_SetInteractive(Module1.vtkOrientationMarkerWidget_Cast(this.m_instance), state); }
 
 
-  public unsafe void SetViewport(double minX, double minY, double maxX, double maxY) { Module1.lm(Module1.eg(this.m_instance), minX, minY, maxX, maxY); }
+  public unsafe void SetOutlineColor(double r, double g, double b) { Module1.vtkOrientationMarkerWidget_SetOutlineColor(Module1.vtkOrientationMarkerWidget_Cast(this.m_instance), r, g, b); }
+
+
+  public unsafe void SetViewport(double minX, double minY, double maxX, double maxY) { Module1.vtkOrientationMarkerWidget_SetViewport(Module1.vtkOrientationMarkerWidget_Cast(this.m_instance), minX, minY, maxX, maxY); }
 
  public unsafe vtkOrientationMarkerWidget():base(false){
     bool constructed = false;
     try {
-      IntPtr ip = new IntPtr(Module1.li());
+      IntPtr ip = new IntPtr(Module1.new_vtkOrientationMarkerWidget());
       this.SetNativePointer(ip);
       constructed = true;
     }

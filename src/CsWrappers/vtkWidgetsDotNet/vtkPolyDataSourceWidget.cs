@@ -6,13 +6,13 @@ public class vtkPolyDataSourceWidget : vtk3DWidget {
 
 
 
-  public unsafe string GetClassName() { IntPtr ip = new IntPtr(Module1.hb(Module1.ej(this.m_instance))); string s = Marshal.PtrToStringAnsi(ip); return s; }
+  public unsafe string GetClassName() { IntPtr ip = new IntPtr(Module1.vtkObjectBase_GetClassName(Module1.vtkPolyDataSourceWidget_Cast(this.m_instance))); string s = Marshal.PtrToStringAnsi(ip); return s; }
 
-  public unsafe vtkPolyDataSourceWidget NewInstance() { IntPtr ip = new IntPtr(Module1.nl(Module1.ej(this.m_instance))); return new vtkPolyDataSourceWidget(ip, false); }
+  public unsafe vtkPolyDataSourceWidget NewInstance() { IntPtr ip = new IntPtr(Module1.vtkPolyDataSourceWidget_NewInstance(Module1.vtkPolyDataSourceWidget_Cast(this.m_instance))); return new vtkPolyDataSourceWidget(ip, false); }
  public unsafe vtkPolyDataSourceWidget():base(false){
     bool constructed = false;
     try {
-      IntPtr ip = new IntPtr(Module1.gz());
+      IntPtr ip = new IntPtr(Module1.new_vtk3DWidget());
       this.SetNativePointer(ip);
       constructed = true;
     }
