@@ -25,8 +25,8 @@ public class vtk3DWidget : vtkInteractorObserver {
 public vtk3DWidget( [MarshalAs (UnmanagedType.U1)]  bool donothing) : base(donothing) {}
 public vtk3DWidget(IntPtr native,  [MarshalAs (UnmanagedType.U1)] bool bConst) : base(native, bConst) { }
 void Cleanup() { }
-  protected override void Dispose( [MarshalAs (UnmanagedType.U1)] bool A_0) {
-    if (A_0) {
+  protected override void Dispose( [MarshalAs (UnmanagedType.U1)] bool disposing) {
+    if (disposing) {
       try {
       }
       finally {

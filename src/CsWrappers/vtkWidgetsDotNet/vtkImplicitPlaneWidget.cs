@@ -66,8 +66,8 @@ public class vtkImplicitPlaneWidget : vtkPolyDataSourceWidget {
 public vtkImplicitPlaneWidget( [MarshalAs (UnmanagedType.U1)]  bool donothing) : base(donothing) {}
 public vtkImplicitPlaneWidget(IntPtr native,  [MarshalAs (UnmanagedType.U1)] bool bConst) : base(native, bConst) { }
 void Cleanup() { }
-  protected override void Dispose( [MarshalAs (UnmanagedType.U1)] bool A_0) {
-    if (A_0) {
+  protected override void Dispose( [MarshalAs (UnmanagedType.U1)] bool disposing) {
+    if (disposing) {
       try {
       }
       finally {

@@ -69,8 +69,8 @@ public class vtkLineWidget : vtk3DWidget {
 public vtkLineWidget( [MarshalAs (UnmanagedType.U1)]  bool donothing) : base(donothing) {}
 public vtkLineWidget(IntPtr native,  [MarshalAs (UnmanagedType.U1)] bool bConst) : base(native, bConst) { }
 void Cleanup() { }
-  protected override void Dispose( [MarshalAs (UnmanagedType.U1)] bool A_0) {
-    if (A_0) {
+  protected override void Dispose( [MarshalAs (UnmanagedType.U1)] bool disposing) {
+    if (disposing) {
       try {
       }
       finally {

@@ -40,8 +40,8 @@ public class vtkOrientationMarkerWidget : vtkInteractorObserver {
 public vtkOrientationMarkerWidget( [MarshalAs (UnmanagedType.U1)]  bool donothing) : base(donothing) {}
 public vtkOrientationMarkerWidget(IntPtr native,  [MarshalAs (UnmanagedType.U1)] bool bConst) : base(native, bConst) { }
 void Cleanup() { }
-  protected override void Dispose( [MarshalAs (UnmanagedType.U1)] bool A_0) {
-    if (A_0) {
+  protected override void Dispose( [MarshalAs (UnmanagedType.U1)] bool disposing) {
+    if (disposing) {
       try {
       }
       finally {
