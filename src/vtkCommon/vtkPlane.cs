@@ -7,7 +7,7 @@ namespace vtk {
             unsafe {
                 double* __result0;
                 double[] __retArray = new double[3];
-                VtkLibrary.vtkPlane_GetNormal_113(((vtkPlane)this).GetNativePointer(), &__result0);
+                VtkLibrary.vtkPlane_GetNormal_113(this.GetNativePointer(), &__result0);
                 for (uint index = 0; index < 3; ++index)
                     __retArray[index] = __result0[index];
                 return __retArray;

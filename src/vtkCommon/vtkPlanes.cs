@@ -6,7 +6,7 @@ namespace vtk {
         public unsafe int GetNumberOfPlanes() {
             unsafe {
                 int __result0;
-                VtkLibrary.vtkPlanes_GetNumberOfPlanes_116(((vtkPlanes)this).GetNativePointer(), &__result0);
+                VtkLibrary.vtkPlanes_GetNumberOfPlanes_116(this.GetNativePointer(), &__result0);
                 return __result0;
             }
         }

@@ -6,7 +6,7 @@ namespace vtk {
         public unsafe long InsertNextPoint(double x, double y, double z) {
             unsafe {
                 long __result0;
-                VtkLibrary.vtkPoints_InsertNextPoint_118(((vtkPoints)this).GetNativePointer(), x, y, z, &__result0);
+                VtkLibrary.vtkPoints_InsertNextPoint_118(this.GetNativePointer(), x, y, z, &__result0);
                 return __result0;
             }
         }

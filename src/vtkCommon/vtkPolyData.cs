@@ -6,7 +6,7 @@ namespace vtk {
         public unsafe long GetNumberOfPoints() {
             unsafe {
                 long __result0;
-                VtkLibrary.vtkPolyData_GetNumberOfPoints_120(((vtkPolyData)this).GetNativePointer(), &__result0);
+                VtkLibrary.vtkPolyData_GetNumberOfPoints_120(this.GetNativePointer(), &__result0);
                 return __result0;
             }
         }

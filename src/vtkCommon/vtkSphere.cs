@@ -6,7 +6,7 @@ namespace vtk {
         public unsafe double GetRadius() {
             unsafe {
                 double __result0;
-                VtkLibrary.vtkSphere_GetRadius_123(((vtkSphere)this).GetNativePointer(), &__result0);
+                VtkLibrary.vtkSphere_GetRadius_123(this.GetNativePointer(), &__result0);
                 return __result0;
             }
         }
